@@ -1,0 +1,6 @@
+namespace Library.Business
+{
+    public class Cls_ARTICLES
+    {
+    }
+}
