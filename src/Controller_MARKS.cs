@@ -29,6 +29,12 @@ namespace Library.Controller
         public Controller_MARKS()
         {
         }
+
+        public Controller_MARKS(DataRow dr)
+        {
+            Cls_MARKS MARKS = this;
+            setMARKS(ref MARKS, dr);
+        }
         #endregion
     }
 }

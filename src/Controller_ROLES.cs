@@ -25,6 +25,12 @@ namespace Library.Controller
         public Controller_ROLES()
         {
         }
+
+        public Controller_ROLES(DataRow dr)
+        {
+            Cls_ROLES ROLES = this;
+            setROLES(ref ROLES, dr);
+        }
         #endregion
     }
 }
