@@ -16,10 +16,10 @@ namespace Library.Controller
         /// </summary>
         private static void setMARKS(ref Business.Cls_MARKS MARKS, DataRow dr)
         {
-            MARKS.Mark_ID = Convert.ToInt32(dr[str_Key_Description]); ;
-            MARKS.User_ID = Convert.ToInt32(dr["User_ID"]); ;
-            MARKS.Article_ID = Convert.ToInt32(dr["Article_ID"]); ;
-            MARKS.ArticleMark = Convert.ToDouble(dr["ArticleMark"]); ;
+            MARKS.Mark_ID = Convert.ToInt32(dr[str_Key_Description]);
+            MARKS.User_ID = Convert.ToInt32(dr["User_ID"]);
+            MARKS.Article_ID = Convert.ToInt32(dr["Article_ID"]);
+            MARKS.ArticleMark = Convert.ToDouble(dr["ArticleMark"]);
             // isLike and Hidden accept bit columns, and also strings such as "True" or "False".
             MARKS.isLike = Convert.ToBoolean(dr["isLike"]);
             MARKS.Hidden = Convert.ToBoolean(dr["Hidden"]);

@@ -16,8 +16,8 @@ namespace Library.Controller
         /// </summary>
         private static void setROLES(ref Business.Cls_ROLES ROLES, DataRow dr)
         {
-            ROLES.Role_ID = Convert.ToInt32(dr[str_Key_Description]); ;
-            ROLES.RoleName = dr["RoleName"].ToString(); ;
+            ROLES.Role_ID = Convert.ToInt32(dr[str_Key_Description]);
+            ROLES.RoleName = dr["RoleName"].ToString();
             ROLES.Hidden = Convert.ToBoolean(dr["Hidden"]);
         }
 
